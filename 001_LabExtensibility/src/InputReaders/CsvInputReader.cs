@@ -14,7 +14,7 @@ namespace Lab_Extensibility.InputReaders
     {
         public List<Person> Read()
         {
-            var path = "..\\..\\..\\data\\data.csv";
+            var path = "../../../data/data.csv";
             var patients = new List<Person>();
 
             using (var reader = new StreamReader(path))
