@@ -10,19 +10,32 @@ public delegate void CouncilChangedDelegate(string message);
 
 public class JediCouncil
 {
+    private const int LowMidiCountLimit = 1000;
+
+    private readonly List<Jedi> members = new List<Jedi>();
+
     public void Add(Jedi newJedi)
     {
-
+        members.Add(newJedi);
+        CouncilChanged?.Invoke($"New member: {newJedi.Name}");
     }
 
     public void Remove()
     {
-
+        // The last member leaves; an empty council throws ArgumentOutOfRangeException.
+        Jedi leaving = members[members.Count - 1];
+        members.RemoveAt(members.Count - 1);
+        CouncilChanged?.Invoke($"{leaving.Name} left the council");
     }
 
     public List<Jedi> GetLowMidiCount_Delegate()
     {
-        return new List<Jedi>();
+        return members.FindAll(IsLowMidiCount);
+    }
+
+    private bool IsLowMidiCount(Jedi j)
+    {
+        return GetMidiCount(j) < LowMidiCountLimit;
     }
 
     public int GetMidiCount(Jedi j)
@@ -33,7 +46,7 @@ public class JediCouncil
 
     public List<Jedi> GetLowMidiCount_Lambda()
     {
-        return new List<Jedi>();
+        return members.FindAll(j => j.MidiChlorianCount < LowMidiCountLimit);
     }
     /// <summary>
     /// Handlers must match CouncilChangedDelegate: one string argument, no return value.
