@@ -20,6 +20,11 @@ namespace Lab.Mvvm
     {
         private Window _window;
 
+        public App()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Invoked when the application is launched.
         /// </summary>

@@ -16,5 +16,10 @@ namespace Lab.Mvvm
     public sealed partial class BooksPage : Page
     {
         public BooksPageViewModel ViewModel { get; } = new();
+
+        public BooksPage()
+        {
+            InitializeComponent();
+        }
     }
 }

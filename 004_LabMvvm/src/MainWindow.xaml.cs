@@ -6,5 +6,9 @@ namespace Lab.Mvvm
 {
     public sealed partial class MainWindow : Window
     {
+        public MainWindow()
+        {
+            InitializeComponent();
+        }
     }
 }

@@ -26,5 +26,18 @@ namespace Lab.Mvvm.ViewModels
 
         [ObservableProperty]
         public partial BookService BooksService { get; set; }
+
+        public BooksPageViewModel()
+        {
+            BooksService = new BookService();
+            BooksService.SeedDatabase();
+            Genres = ["All", .. BooksService.GetGenres()];
+            Books = BooksService.GetBooks(SelectedGenre);
+        }
+
+        partial void OnSelectedGenreChanged(string value)
+        {
+            Books = BooksService.GetBooks(value);
+        }
     }
 }
