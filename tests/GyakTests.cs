@@ -15,11 +15,11 @@ public class GyakTests
         var start = new ProcessStartInfo("dotnet", Path.Combine(AppContext.BaseDirectory, "006_Gyak2.dll"))
         {
             RedirectStandardOutput = true,
-            RedirectStandardInput = true,
         };
         using Process process = Process.Start(start)!;
-        string output = process.StandardOutput.ReadToEnd();
+        // Wait first so that a hung Main fails here; its few lines fit in the pipe meanwhile.
         Assert.True(process.WaitForExit(60000));
+        string output = process.StandardOutput.ReadToEnd();
         Assert.Equal(0, process.ExitCode);
         int[] values = output.Split('\n')
             .Where(line => line.StartsWith("Data arrived: "))
