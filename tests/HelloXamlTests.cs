@@ -9,6 +9,7 @@ public class HelloXamlTests
     public void StackIsLastInFirstOutAndBounded()
     {
         var stack = new Stack<string>(2);
+        Assert.Equal(2, stack.Size);
         stack.Push("a");
         stack.Push("b");
         stack.Push("c");

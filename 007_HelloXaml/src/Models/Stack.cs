@@ -19,6 +19,7 @@ namespace HelloXaml.Models
         public Stack(int size)
         {
             this.size = size;
+            Size = size;
             items = new T[size];
         }
         /// <summary>
