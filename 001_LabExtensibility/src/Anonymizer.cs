@@ -16,7 +16,6 @@ namespace Lab_Extensibility
 {
     public class Anonymizer
     {
-        // Void Run
         public void Run()
         {
             Console.WriteLine(new string('=', 33) + '\n' +
@@ -44,7 +43,7 @@ namespace Lab_Extensibility
             IResultWriter writer = new CsvResultWriter();
 
             // Write Progress to the Console
-            Progresses.AllProgresses.Percent(2, 4);
+            AllProgresses.Percent(2, 4);
 
             // Write Anonymous Data to CSV
             writer.Write(persons);
@@ -52,7 +51,7 @@ namespace Lab_Extensibility
             // Complete Progress
             AllProgresses.Percent(4, 4);
 
-            Console.WriteLine($"\nFinish Anonymous Task.");
+            Console.WriteLine("\nFinish Anonymous Task.");
             Console.ReadLine();
         }
     }

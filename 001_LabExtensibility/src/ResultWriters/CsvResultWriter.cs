@@ -12,7 +12,7 @@ namespace Lab_Extensibility.ResultWriters
         public void Write(List<Person> persons)
         {
             // An existing file is overwritten, and no header row is written.
-            using (var writer = new StreamWriter($"../../../results/data_result.csv"))
+            using (var writer = new StreamWriter("../../../results/data_result.csv"))
             {
                 foreach (Person person in persons)
                 {
