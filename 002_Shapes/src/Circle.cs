@@ -15,8 +15,7 @@ namespace Shapes
         }
         public override double GetArea()
         {
-            double result = Math.PI;
-            return result;
+            return Math.PI;
         }
     }
 
