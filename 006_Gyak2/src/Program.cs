@@ -50,8 +50,7 @@ namespace Gyak2
             {
                 lock (sync)
                 {
-                    int data = Random.Shared.Next(0, 50);
-                    receivedNum = data;
+                    receivedNum = Random.Shared.Next(0, 50);
                     valueGot.Set();
                 }
                 Thread.Sleep(500);
