@@ -9,11 +9,11 @@ namespace Shapes
         public static void Main(string[] args)
         {
             // Shapes are printed in the order they are added.
-            ShapeStorage a = new ShapeStorage();
-            a.AddShape(new Circle(10, 10, 5));
-            a.AddShape(new Square(0, 0, 10));
-            a.AddShape(new TextArea(10, 10, 10, 10));
-            a.PrintAll();
+            ShapeStorage shapeStorage = new ShapeStorage();
+            shapeStorage.AddShape(new Circle(10, 10, 5));
+            shapeStorage.AddShape(new Square(0, 0, 10));
+            shapeStorage.AddShape(new TextArea(10, 10, 10, 10));
+            shapeStorage.PrintAll();
             // Waits for a key so the output stays visible before the console closes.
             Console.ReadKey();
         }
