@@ -12,7 +12,6 @@ using Microsoft.UI.Xaml.Media;
 using Microsoft.UI.Xaml.Navigation;
 using Windows.Foundation;
 using Windows.Foundation.Collections;
-using DraftFile = Windows.Storage.StorageFile;
 using Windows.Storage;
 using Windows.Storage.Pickers;
 using Windows.Storage.Provider;
@@ -23,7 +22,7 @@ namespace HelloXaml.Models
     internal class DraftEntry : INotifyPropertyChanged
     {
         public static string BASE_PATH = "../img/drafts/";
-        public static volatile string DRAFT_EXTENSION = ".tit"; // Title file extension
+        public static string DRAFT_EXTENSION = ".tit"; // Title file extension
         private string _coverIcon;
         private string _title;
         private string _description;
@@ -46,21 +45,21 @@ namespace HelloXaml.Models
         public async void SaveFile(ObservableCollection<FileEntry> fileEntries, MainWindow window)
         {
             // Configure file save picker to use the draft extension
-            FileSavePicker pic = new FileSavePicker();
+            FileSavePicker picker = new FileSavePicker();
             // Desktop WinUI windows have no CoreWindow, so the picker must be tied to the window
             // handle before it is shown.
             var handle = WindowNative.GetWindowHandle(window);
-            InitializeWithWindow.Initialize(pic, handle);
+            InitializeWithWindow.Initialize(picker, handle);
 
-            pic.SuggestedStartLocation = PickerLocationId.DocumentsLibrary;
+            picker.SuggestedStartLocation = PickerLocationId.DocumentsLibrary;
             // The picker offers only this extension, so the saved file always ends with
             // DRAFT_EXTENSION.
-            pic.FileTypeChoices.Add("Draft File", new List<string> { DRAFT_EXTENSION });
+            picker.FileTypeChoices.Add("Draft File", new List<string> { DRAFT_EXTENSION });
             // Set the suggested file name to the draft file name
-            pic.SuggestedFileName = this.GetDraftFileName();
+            picker.SuggestedFileName = this.GetDraftFileName();
 
             // Save the selected draft
-            DraftFile draft = await pic.PickSaveFileAsync();
+            StorageFile draft = await picker.PickSaveFileAsync();
             // PickSaveFileAsync returns null when the user cancels, and then nothing is written.
             if (draft != null)
             {
@@ -71,7 +70,7 @@ namespace HelloXaml.Models
                 await FileIO.WriteTextAsync(draft, this.toString(fileEntries));
 
                 //save it
-                FileUpdateStatus status = await CachedFileManager.CompleteUpdatesAsync(draft);
+                await CachedFileManager.CompleteUpdatesAsync(draft);
             }
         }
         public string CoverIcon
